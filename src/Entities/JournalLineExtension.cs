@@ -1,7 +1,6 @@
 using VALNEVIK.ARLive.Dynamic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Extensions;
 
 namespace VALNEVIK.ARLive.API.Entities
 {

@@ -1,5 +1,3 @@
-using VALNEVIK.Huxley.Utilities.Runtime;
-
 namespace VALNEVIK.ARLive.API.Implementation
 {
     /// <summary>

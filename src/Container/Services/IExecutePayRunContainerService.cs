@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using VALNEVIK.ARLive.API.Container.Services.Base;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.Utilities.Runtime;
 
 namespace VALNEVIK.ARLive.API.Container.Services
 {

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using VALNEVIK.ARLive.API.Container.Services.Base;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.Utilities.ExceptionHandling;
 
 
 

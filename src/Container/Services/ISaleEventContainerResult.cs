@@ -1,6 +1,5 @@
 using System;
 using VALNEVIK.ARLive.API.Container.Services.Base;
-using VALNEVIK.Huxley.Utilities.Runtime;
 
 namespace VALNEVIK.ARLive.API.Container.Services
 {

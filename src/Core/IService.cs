@@ -1,0 +1,9 @@
+namespace VALNEVIK.ARLive.API.Core
+{
+    /// <summary>
+    /// The base of every service contract.
+    /// </summary>
+    public interface IService
+    {
+    }
+}
