@@ -16,7 +16,7 @@ namespace VALNEVIK.ARLive.API.Entities
             journalLine.Amount.Value = -journalLine.Amount.Value;
             journalLine.AmountForeign = -journalLine.AmountForeign;
             // A null unit count stays null rather than becoming zero.
-            journalLine.UnitCount = (journalLine.UnitCount == null) ? (decimal?)null : -(journalLine.UnitCount.GetValueOrDefault());
+            journalLine.UnitCount = -journalLine.UnitCount;
         }
     }
 }
