@@ -37,9 +37,8 @@ namespace VALNEVIK.ARLive.API.Implementation
             TimeAllocationData = new List<IPayRunTimeAllocationData>();
             Properties = new Dictionary<string, PropertyObject>();
 
-            // The decimal constructor here builds zero with a scale of one, so the allocated
-            // amount starts at 0.0.
-            _allocatedAmount = new MutableAmount {Value = new decimal(0, 0, 0, false, 1)};
+            // The allocated amount starts at 0.0.
+            _allocatedAmount = new MutableAmount {Value = 0.0m};
             // The event type is fixed here and has no setter, so every instance reports itself as
             // an employee pay.
             BusinessEventType = BusinessEventOfType.EmployeePay;
